@@ -20,12 +20,14 @@ public class IikoSinkTests : ILog
     [Fact]
     public void RoutesEachLevelToTheHostLog()
     {
-        var logger = new LoggerConfiguration().WriteTo.IikoSink().CreateLogger();
+        var logger = new LoggerConfiguration().MinimumLevel.Verbose().WriteTo.IikoSink().CreateLogger();
+        logger.Debug("d");
         logger.Information("i");
         logger.Warning("w");
         logger.Error("e");
         logger.Error(new Exception("x"), "ex");
-        Assert.Equal(new[] { "Info i", "Warn w", "Error e", "Error ex x" }, _entries);
+        logger.Fatal(new Exception("y"), "f");
+        Assert.Equal(new[] { "Info d", "Info i", "Warn w", "Error e", "Error ex x", "Error f y" }, _entries);
     }
 
     [Fact]
